@@ -162,6 +162,44 @@ namespace Axvidgrab_NET
         
         private System.EventHandler OnAuthenticationFinishedEvent;
         
+        private System.EventHandler OnVideoDeviceSelectedEvent;
+        
+        private System.EventHandler OnTVChannelScanCompletedEvent;
+        
+        private System.EventHandler OnReinitializingEvent;
+        
+        private System.EventHandler OnRecordingReadyToStartEvent;
+        
+        private System.EventHandler OnRecordingPausedEvent;
+        
+        private System.EventHandler OnPreviewStartedEvent;
+        
+        private System.EventHandler OnPlayerOpenedEvent;
+        
+        private System.EventHandler OnPlayerEndOfStreamEvent;
+        
+        private System.EventHandler OnPlayerEndOfPlaylistEvent;
+        
+        private System.EventHandler OnNoVideoDevicesEvent;
+        
+        private System.EventHandler OnLastCommandCompletedEvent;
+        
+        private System.EventHandler OnInactiveEvent;
+        
+        private System.EventHandler OnGraphBuiltEvent;
+        
+        private System.EventHandler OnDiskFullEvent;
+        
+        private System.EventHandler OnDeviceLostEvent;
+        
+        private System.EventHandler OnDblClickEvent;
+        
+        private System.EventHandler OnClickEvent;
+        
+        private System.EventHandler OnBacktimedFramesCountReachedEvent;
+        
+        private System.EventHandler OnResizeEvent;
+        
         /// <summary>
         /// The CLSID passed to the base class must match the ClsidAttribute on the class. AxHost
         /// uses it to create the component, so changing one without the other hosts a different or

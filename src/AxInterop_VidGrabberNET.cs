@@ -387,8 +387,8 @@ namespace Axvidgrab_NET {
         /// raises the event, with the sender and event object exactly as given.
         /// </summary>
         internal void RaiseOnOnVideoFromBitmapsNextFrameNeeded(object sender, IVideoGrabberNETEvents_OnVideoFromBitmapsNextFrameNeededEvent e) {
-            if ((this.EventOnOnVideoFromBitmapsNextFrameNeeded != null)) {
-                this.EventOnOnVideoFromBitmapsNextFrameNeeded(sender, e);
+            if ((this.OnVideoFromBitmapsNextFrameNeededEvent != null)) {
+                this.OnVideoFromBitmapsNextFrameNeededEvent(sender, e);
             }
         }
         
@@ -396,380 +396,380 @@ namespace Axvidgrab_NET {
         /// Events that carry no data from the control are raised with a plain System.EventArgs.
         /// </summary>
         internal void RaiseOnOnVideoDeviceSelected(object sender, System.EventArgs e) {
-            if ((this.EventOnOnVideoDeviceSelected != null)) {
-                this.EventOnOnVideoDeviceSelected(sender, e);
+            if ((this.OnVideoDeviceSelectedEvent != null)) {
+                this.OnVideoDeviceSelectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnVideoCompressionSettings(object sender, IVideoGrabberNETEvents_OnVideoCompressionSettingsEvent e) {
-            if ((this.EventOnOnVideoCompressionSettings != null)) {
-                this.EventOnOnVideoCompressionSettings(sender, e);
+            if ((this.OnVideoCompressionSettingsEvent != null)) {
+                this.OnVideoCompressionSettingsEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnTVChannelSelected(object sender, IVideoGrabberNETEvents_OnTVChannelSelectedEvent e) {
-            if ((this.EventOnOnTVChannelSelected != null)) {
-                this.EventOnOnTVChannelSelected(sender, e);
+            if ((this.OnTVChannelSelectedEvent != null)) {
+                this.OnTVChannelSelectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnTVChannelScanStarted(object sender, IVideoGrabberNETEvents_OnTVChannelScanStartedEvent e) {
-            if ((this.EventOnOnTVChannelScanStarted != null)) {
-                this.EventOnOnTVChannelScanStarted(sender, e);
+            if ((this.OnTVChannelScanStartedEvent != null)) {
+                this.OnTVChannelScanStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnTVChannelScanCompleted(object sender, System.EventArgs e) {
-            if ((this.EventOnOnTVChannelScanCompleted != null)) {
-                this.EventOnOnTVChannelScanCompleted(sender, e);
+            if ((this.OnTVChannelScanCompletedEvent != null)) {
+                this.OnTVChannelScanCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnResizeVideo(object sender, IVideoGrabberNETEvents_OnResizeVideoEvent e) {
-            if ((this.EventOnOnResizeVideo != null)) {
-                this.EventOnOnResizeVideo(sender, e);
+            if ((this.OnResizeVideoEvent != null)) {
+                this.OnResizeVideoEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnReinitializing(object sender, System.EventArgs e) {
-            if ((this.EventOnOnReinitializing != null)) {
-                this.EventOnOnReinitializing(sender, e);
+            if ((this.OnReinitializingEvent != null)) {
+                this.OnReinitializingEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnReencodingStarted(object sender, IVideoGrabberNETEvents_OnReencodingStartedEvent e) {
-            if ((this.EventOnOnReencodingStarted != null)) {
-                this.EventOnOnReencodingStarted(sender, e);
+            if ((this.OnReencodingStartedEvent != null)) {
+                this.OnReencodingStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnReencodingProgress(object sender, IVideoGrabberNETEvents_OnReencodingProgressEvent e) {
-            if ((this.EventOnOnReencodingProgress != null)) {
-                this.EventOnOnReencodingProgress(sender, e);
+            if ((this.OnReencodingProgressEvent != null)) {
+                this.OnReencodingProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnReencodingCompleted(object sender, IVideoGrabberNETEvents_OnReencodingCompletedEvent e) {
-            if ((this.EventOnOnReencodingCompleted != null)) {
-                this.EventOnOnReencodingCompleted(sender, e);
+            if ((this.OnReencodingCompletedEvent != null)) {
+                this.OnReencodingCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnRecordingStarted(object sender, IVideoGrabberNETEvents_OnRecordingStartedEvent e) {
-            if ((this.EventOnOnRecordingStarted != null)) {
-                this.EventOnOnRecordingStarted(sender, e);
+            if ((this.OnRecordingStartedEvent != null)) {
+                this.OnRecordingStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnRecordingReadyToStart(object sender, System.EventArgs e) {
-            if ((this.EventOnOnRecordingReadyToStart != null)) {
-                this.EventOnOnRecordingReadyToStart(sender, e);
+            if ((this.OnRecordingReadyToStartEvent != null)) {
+                this.OnRecordingReadyToStartEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnRecordingPaused(object sender, System.EventArgs e) {
-            if ((this.EventOnOnRecordingPaused != null)) {
-                this.EventOnOnRecordingPaused(sender, e);
+            if ((this.OnRecordingPausedEvent != null)) {
+                this.OnRecordingPausedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnRecordingCompleted(object sender, IVideoGrabberNETEvents_OnRecordingCompletedEvent e) {
-            if ((this.EventOnOnRecordingCompleted != null)) {
-                this.EventOnOnRecordingCompleted(sender, e);
+            if ((this.OnRecordingCompletedEvent != null)) {
+                this.OnRecordingCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnRawVideoSample(object sender, IVideoGrabberNETEvents_OnRawVideoSampleEvent e) {
-            if ((this.EventOnOnRawVideoSample != null)) {
-                this.EventOnOnRawVideoSample(sender, e);
+            if ((this.OnRawVideoSampleEvent != null)) {
+                this.OnRawVideoSampleEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnRawAudioSample(object sender, IVideoGrabberNETEvents_OnRawAudioSampleEvent e) {
-            if ((this.EventOnOnRawAudioSample != null)) {
-                this.EventOnOnRawAudioSample(sender, e);
+            if ((this.OnRawAudioSampleEvent != null)) {
+                this.OnRawAudioSampleEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnAuthenticationNeeded(object sender, IVideoGrabberNETEvents_OnAuthenticationNeededEvent e) {
-            if ((this.EventOnOnAuthenticationNeeded != null)) {
-                this.EventOnOnAuthenticationNeeded(sender, e);
+            if ((this.OnAuthenticationNeededEvent != null)) {
+                this.OnAuthenticationNeededEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerStateChanged(object sender, IVideoGrabberNETEvents_OnPlayerStateChangedEvent e) {
-            if ((this.EventOnOnPlayerStateChanged != null)) {
-                this.EventOnOnPlayerStateChanged(sender, e);
+            if ((this.OnPlayerStateChangedEvent != null)) {
+                this.OnPlayerStateChangedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPreviewStarted(object sender, System.EventArgs e) {
-            if ((this.EventOnOnPreviewStarted != null)) {
-                this.EventOnOnPreviewStarted(sender, e);
+            if ((this.OnPreviewStartedEvent != null)) {
+                this.OnPreviewStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerOpened(object sender, System.EventArgs e) {
-            if ((this.EventOnOnPlayerOpened != null)) {
-                this.EventOnOnPlayerOpened(sender, e);
+            if ((this.OnPlayerOpenedEvent != null)) {
+                this.OnPlayerOpenedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerEndOfStream(object sender, System.EventArgs e) {
-            if ((this.EventOnOnPlayerEndOfStream != null)) {
-                this.EventOnOnPlayerEndOfStream(sender, e);
+            if ((this.OnPlayerEndOfStreamEvent != null)) {
+                this.OnPlayerEndOfStreamEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerEndOfPlaylist(object sender, System.EventArgs e) {
-            if ((this.EventOnOnPlayerEndOfPlaylist != null)) {
-                this.EventOnOnPlayerEndOfPlaylist(sender, e);
+            if ((this.OnPlayerEndOfPlaylistEvent != null)) {
+                this.OnPlayerEndOfPlaylistEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnPlayerBufferingData(object sender, IVideoGrabberNETEvents_OnPlayerBufferingDataEvent e) {
-            if ((this.EventOnOnPlayerBufferingData != null)) {
-                this.EventOnOnPlayerBufferingData(sender, e);
+            if ((this.OnPlayerBufferingDataEvent != null)) {
+                this.OnPlayerBufferingDataEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnNoVideoDevices(object sender, System.EventArgs e) {
-            if ((this.EventOnOnNoVideoDevices != null)) {
-                this.EventOnOnNoVideoDevices(sender, e);
+            if ((this.OnNoVideoDevicesEvent != null)) {
+                this.OnNoVideoDevicesEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseUp(object sender, IVideoGrabberNETEvents_OnMouseUpEvent e) {
-            if ((this.EventOnOnMouseUp != null)) {
-                this.EventOnOnMouseUp(sender, e);
+            if ((this.OnMouseUpEvent != null)) {
+                this.OnMouseUpEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseMove(object sender, IVideoGrabberNETEvents_OnMouseMoveEvent e) {
-            if ((this.EventOnOnMouseMove != null)) {
-                this.EventOnOnMouseMove(sender, e);
+            if ((this.OnMouseMoveEvent != null)) {
+                this.OnMouseMoveEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMouseDown(object sender, IVideoGrabberNETEvents_OnMouseDownEvent e) {
-            if ((this.EventOnOnMouseDown != null)) {
-                this.EventOnOnMouseDown(sender, e);
+            if ((this.OnMouseDownEvent != null)) {
+                this.OnMouseDownEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMotionNotDetected(object sender, IVideoGrabberNETEvents_OnMotionNotDetectedEvent e) {
-            if ((this.EventOnOnMotionNotDetected != null)) {
-                this.EventOnOnMotionNotDetected(sender, e);
+            if ((this.OnMotionNotDetectedEvent != null)) {
+                this.OnMotionNotDetectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnMotionDetected(object sender, IVideoGrabberNETEvents_OnMotionDetectedEvent e) {
-            if ((this.EventOnOnMotionDetected != null)) {
-                this.EventOnOnMotionDetected(sender, e);
+            if ((this.OnMotionDetectedEvent != null)) {
+                this.OnMotionDetectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnLog(object sender, IVideoGrabberNETEvents_OnLogEvent e) {
-            if ((this.EventOnOnLog != null)) {
-                this.EventOnOnLog(sender, e);
+            if ((this.OnLogEvent != null)) {
+                this.OnLogEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnKeyPress(object sender, IVideoGrabberNETEvents_OnKeyPressEvent e) {
-            if ((this.EventOnOnKeyPress != null)) {
-                this.EventOnOnKeyPress(sender, e);
+            if ((this.OnKeyPressEvent != null)) {
+                this.OnKeyPressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnLastCommandCompleted(object sender, System.EventArgs e) {
-            if ((this.EventOnOnLastCommandCompleted != null)) {
-                this.EventOnOnLastCommandCompleted(sender, e);
+            if ((this.OnLastCommandCompletedEvent != null)) {
+                this.OnLastCommandCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnInactive(object sender, System.EventArgs e) {
-            if ((this.EventOnOnInactive != null)) {
-                this.EventOnOnInactive(sender, e);
+            if ((this.OnInactiveEvent != null)) {
+                this.OnInactiveEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnGraphBuilt(object sender, System.EventArgs e) {
-            if ((this.EventOnOnGraphBuilt != null)) {
-                this.EventOnOnGraphBuilt(sender, e);
+            if ((this.OnGraphBuiltEvent != null)) {
+                this.OnGraphBuiltEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameProgress(object sender, IVideoGrabberNETEvents_OnFrameProgressEvent e) {
-            if ((this.EventOnOnFrameProgress != null)) {
-                this.EventOnOnFrameProgress(sender, e);
+            if ((this.OnFrameProgressEvent != null)) {
+                this.OnFrameProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameOverlayUsingDIB(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDIBEvent e) {
-            if ((this.EventOnOnFrameOverlayUsingDIB != null)) {
-                this.EventOnOnFrameOverlayUsingDIB(sender, e);
+            if ((this.OnFrameOverlayUsingDIBEvent != null)) {
+                this.OnFrameOverlayUsingDIBEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameOverlayUsingDC(object sender, IVideoGrabberNETEvents_OnFrameOverlayUsingDCEvent e) {
-            if ((this.EventOnOnFrameOverlayUsingDC != null)) {
-                this.EventOnOnFrameOverlayUsingDC(sender, e);
+            if ((this.OnFrameOverlayUsingDCEvent != null)) {
+                this.OnFrameOverlayUsingDCEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnFrameCaptureCompleted(object sender, IVideoGrabberNETEvents_OnFrameCaptureCompletedEvent e) {
-            if ((this.EventOnOnFrameCaptureCompleted != null)) {
-                this.EventOnOnFrameCaptureCompleted(sender, e);
+            if ((this.OnFrameCaptureCompletedEvent != null)) {
+                this.OnFrameCaptureCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnEnumerateWindows(object sender, IVideoGrabberNETEvents_OnEnumerateWindowsEvent e) {
-            if ((this.EventOnOnEnumerateWindows != null)) {
-                this.EventOnOnEnumerateWindows(sender, e);
+            if ((this.OnEnumerateWindowsEvent != null)) {
+                this.OnEnumerateWindowsEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDVCommandCompleted(object sender, IVideoGrabberNETEvents_OnDVCommandCompletedEvent e) {
-            if ((this.EventOnOnDVCommandCompleted != null)) {
-                this.EventOnOnDVCommandCompleted(sender, e);
+            if ((this.OnDVCommandCompletedEvent != null)) {
+                this.OnDVCommandCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDVDiscontinuity(object sender, IVideoGrabberNETEvents_OnDVDiscontinuityEvent e) {
-            if ((this.EventOnOnDVDiscontinuity != null)) {
-                this.EventOnOnDVDiscontinuity(sender, e);
+            if ((this.OnDVDiscontinuityEvent != null)) {
+                this.OnDVDiscontinuityEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDiskFull(object sender, System.EventArgs e) {
-            if ((this.EventOnOnDiskFull != null)) {
-                this.EventOnOnDiskFull(sender, e);
+            if ((this.OnDiskFullEvent != null)) {
+                this.OnDiskFullEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDirectNetworkStreamingHostUrl(object sender, IVideoGrabberNETEvents_OnDirectNetworkStreamingHostUrlEvent e) {
-            if ((this.EventOnOnDirectNetworkStreamingHostUrl != null)) {
-                this.EventOnOnDirectNetworkStreamingHostUrl(sender, e);
+            if ((this.OnDirectNetworkStreamingHostUrlEvent != null)) {
+                this.OnDirectNetworkStreamingHostUrlEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDeviceLost(object sender, System.EventArgs e) {
-            if ((this.EventOnOnDeviceLost != null)) {
-                this.EventOnOnDeviceLost(sender, e);
+            if ((this.OnDeviceLostEvent != null)) {
+                this.OnDeviceLostEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDeviceArrivalOrRemoval(object sender, IVideoGrabberNETEvents_OnDeviceArrivalOrRemovalEvent e) {
-            if ((this.EventOnOnDeviceArrivalOrRemoval != null)) {
-                this.EventOnOnDeviceArrivalOrRemoval(sender, e);
+            if ((this.OnDeviceArrivalOrRemovalEvent != null)) {
+                this.OnDeviceArrivalOrRemovalEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCreatePreallocFileStarted(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileStartedEvent e) {
-            if ((this.EventOnOnCreatePreallocFileStarted != null)) {
-                this.EventOnOnCreatePreallocFileStarted(sender, e);
+            if ((this.OnCreatePreallocFileStartedEvent != null)) {
+                this.OnCreatePreallocFileStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCreatePreallocFileProgress(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileProgressEvent e) {
-            if ((this.EventOnOnCreatePreallocFileProgress != null)) {
-                this.EventOnOnCreatePreallocFileProgress(sender, e);
+            if ((this.OnCreatePreallocFileProgressEvent != null)) {
+                this.OnCreatePreallocFileProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCreatePreallocFileCompleted(object sender, IVideoGrabberNETEvents_OnCreatePreallocFileCompletedEvent e) {
-            if ((this.EventOnOnCreatePreallocFileCompleted != null)) {
-                this.EventOnOnCreatePreallocFileCompleted(sender, e);
+            if ((this.OnCreatePreallocFileCompletedEvent != null)) {
+                this.OnCreatePreallocFileCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCopyPreallocDataStarted(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataStartedEvent e) {
-            if ((this.EventOnOnCopyPreallocDataStarted != null)) {
-                this.EventOnOnCopyPreallocDataStarted(sender, e);
+            if ((this.OnCopyPreallocDataStartedEvent != null)) {
+                this.OnCopyPreallocDataStartedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCopyPreallocDataProgress(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataProgressEvent e) {
-            if ((this.EventOnOnCopyPreallocDataProgress != null)) {
-                this.EventOnOnCopyPreallocDataProgress(sender, e);
+            if ((this.OnCopyPreallocDataProgressEvent != null)) {
+                this.OnCopyPreallocDataProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCopyPreallocDataCompleted(object sender, IVideoGrabberNETEvents_OnCopyPreallocDataCompletedEvent e) {
-            if ((this.EventOnOnCopyPreallocDataCompleted != null)) {
-                this.EventOnOnCopyPreallocDataCompleted(sender, e);
+            if ((this.OnCopyPreallocDataCompletedEvent != null)) {
+                this.OnCopyPreallocDataCompletedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnColorKeyChange(object sender, IVideoGrabberNETEvents_OnColorKeyChangeEvent e) {
-            if ((this.EventOnOnColorKeyChange != null)) {
-                this.EventOnOnColorKeyChange(sender, e);
+            if ((this.OnColorKeyChangeEvent != null)) {
+                this.OnColorKeyChangeEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnClientConnection(object sender, IVideoGrabberNETEvents_OnClientConnectionEvent e) {
-            if ((this.EventOnOnClientConnection != null)) {
-                this.EventOnOnClientConnection(sender, e);
+            if ((this.OnClientConnectionEvent != null)) {
+                this.OnClientConnectionEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnDblClick(object sender, System.EventArgs e) {
-            if ((this.EventOnOnDblClick != null)) {
-                this.EventOnOnDblClick(sender, e);
+            if ((this.OnDblClickEvent != null)) {
+                this.OnDblClickEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnClick(object sender, System.EventArgs e) {
-            if ((this.EventOnOnClick != null)) {
-                this.EventOnOnClick(sender, e);
+            if ((this.OnClickEvent != null)) {
+                this.OnClickEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnBitmapsLoadingProgress(object sender, IVideoGrabberNETEvents_OnBitmapsLoadingProgressEvent e) {
-            if ((this.EventOnOnBitmapsLoadingProgress != null)) {
-                this.EventOnOnBitmapsLoadingProgress(sender, e);
+            if ((this.OnBitmapsLoadingProgressEvent != null)) {
+                this.OnBitmapsLoadingProgressEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnBacktimedFramesCountReached(object sender, System.EventArgs e) {
-            if ((this.EventOnOnBacktimedFramesCountReached != null)) {
-                this.EventOnOnBacktimedFramesCountReached(sender, e);
+            if ((this.OnBacktimedFramesCountReachedEvent != null)) {
+                this.OnBacktimedFramesCountReachedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnAudioPeak(object sender, IVideoGrabberNETEvents_OnAudioPeakEvent e) {
-            if ((this.EventOnOnAudioPeak != null)) {
-                this.EventOnOnAudioPeak(sender, e);
+            if ((this.OnAudioPeakEvent != null)) {
+                this.OnAudioPeakEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnAudioDeviceSelected(object sender, System.EventArgs e) {
-            if ((this.EventOnOnAudioDeviceSelected != null)) {
-                this.EventOnOnAudioDeviceSelected(sender, e);
+            if ((this.OnAudioDeviceSelectedEvent != null)) {
+                this.OnAudioDeviceSelectedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnAVIDurationUpdated(object sender, IVideoGrabberNETEvents_OnAVIDurationUpdatedEvent e) {
-            if ((this.EventOnOnAVIDurationUpdated != null)) {
-                this.EventOnOnAVIDurationUpdated(sender, e);
+            if ((this.OnAVIDurationUpdatedEvent != null)) {
+                this.OnAVIDurationUpdatedEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnConstrainedResize(object sender, IVideoGrabberNETEvents_OnConstrainedResizeEvent e) {
-            if ((this.EventOnOnConstrainedResize != null)) {
-                this.EventOnOnConstrainedResize(sender, e);
+            if ((this.OnConstrainedResizeEvent != null)) {
+                this.OnConstrainedResizeEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnCanResize(object sender, IVideoGrabberNETEvents_OnCanResizeEvent e) {
-            if ((this.EventOnOnCanResize != null)) {
-                this.EventOnOnCanResize(sender, e);
+            if ((this.OnCanResizeEvent != null)) {
+                this.OnCanResizeEvent(sender, e);
             }
         }
         
         internal void RaiseOnOnResize(object sender, System.EventArgs e) {
-            if ((this.EventOnOnResize != null)) {
-                this.EventOnOnResize(sender, e);
+            if ((this.OnResizeEvent != null)) {
+                this.OnResizeEvent(sender, e);
             }
         }
     }

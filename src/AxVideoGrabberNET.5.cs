@@ -19,14 +19,14 @@ namespace Axvidgrab_NET
             {
                 // Combining delegates builds a new invocation list, so a handler added twice is
                 // called twice and needs two removals.
-                al += value;
+                OnGraphBuiltEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
                 // Removing a handler that was never added leaves the list unchanged and throws
                 // nothing. Removing the last handler leaves the field null.
-                al -= value;
+                OnGraphBuiltEvent -= value;
             }
         }
 
@@ -39,12 +39,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                am += value;
+                OnFrameProgressEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                am -= value;
+                OnFrameProgressEvent -= value;
             }
         }
 
@@ -53,12 +53,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                an += value;
+                OnFrameOverlayUsingDIBEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                an -= value;
+                OnFrameOverlayUsingDIBEvent -= value;
             }
         }
 
@@ -67,12 +67,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ao += value;
+                OnFrameOverlayUsingDCEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ao -= value;
+                OnFrameOverlayUsingDCEvent -= value;
             }
         }
 
@@ -81,12 +81,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ap += value;
+                OnFrameCaptureCompletedEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ap -= value;
+                OnFrameCaptureCompletedEvent -= value;
             }
         }
 
@@ -95,12 +95,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                aq += value;
+                OnEnumerateWindowsEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                aq -= value;
+                OnEnumerateWindowsEvent -= value;
             }
         }
 
@@ -109,12 +109,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ar += value;
+                OnDVCommandCompletedEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ar -= value;
+                OnDVCommandCompletedEvent -= value;
             }
         }
 
@@ -123,12 +123,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                at += value;
+                OnDVDiscontinuityEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                at -= value;
+                OnDVDiscontinuityEvent -= value;
             }
         }
 
@@ -142,12 +142,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                au += value;
+                OnDiskFullEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                au -= value;
+                OnDiskFullEvent -= value;
             }
         }
 
@@ -156,12 +156,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                av += value;
+                OnDirectNetworkStreamingHostUrlEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                av -= value;
+                OnDirectNetworkStreamingHostUrlEvent -= value;
             }
         }
 
@@ -170,12 +170,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                aw += value;
+                OnDeviceLostEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                aw -= value;
+                OnDeviceLostEvent -= value;
             }
         }
 
@@ -184,12 +184,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ax += value;
+                OnDeviceArrivalOrRemovalEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ax -= value;
+                OnDeviceArrivalOrRemovalEvent -= value;
             }
         }
 
@@ -198,12 +198,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ay += value;
+                OnCreatePreallocFileStartedEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ay -= value;
+                OnCreatePreallocFileStartedEvent -= value;
             }
         }
 
@@ -212,12 +212,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                az += value;
+                OnCreatePreallocFileProgressEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                az -= value;
+                OnCreatePreallocFileProgressEvent -= value;
             }
         }
 
@@ -226,12 +226,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ba += value;
+                OnCreatePreallocFileCompletedEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ba -= value;
+                OnCreatePreallocFileCompletedEvent -= value;
             }
         }
 
@@ -240,12 +240,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bb += value;
+                OnCopyPreallocDataStartedEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bb -= value;
+                OnCopyPreallocDataStartedEvent -= value;
             }
         }
 
@@ -254,12 +254,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bc += value;
+                OnCopyPreallocDataProgressEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bc -= value;
+                OnCopyPreallocDataProgressEvent -= value;
             }
         }
 
@@ -268,12 +268,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bd += value;
+                OnCopyPreallocDataCompletedEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bd -= value;
+                OnCopyPreallocDataCompletedEvent -= value;
             }
         }
 
@@ -282,12 +282,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                be += value;
+                OnColorKeyChangeEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                be -= value;
+                OnColorKeyChangeEvent -= value;
             }
         }
 
@@ -296,12 +296,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bf += value;
+                OnClientConnectionEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bf -= value;
+                OnClientConnectionEvent -= value;
             }
         }
 
@@ -314,12 +314,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bg += value;
+                OnDblClickEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bg -= value;
+                OnDblClickEvent -= value;
             }
         }
 
@@ -328,12 +328,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bh += value;
+                OnClickEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bh -= value;
+                OnClickEvent -= value;
             }
         }
 
@@ -342,12 +342,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bi += value;
+                OnBitmapsLoadingProgressEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bi -= value;
+                OnBitmapsLoadingProgressEvent -= value;
             }
         }
 
@@ -356,12 +356,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bj += value;
+                OnBacktimedFramesCountReachedEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bj -= value;
+                OnBacktimedFramesCountReachedEvent -= value;
             }
         }
 
@@ -370,12 +370,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bk += value;
+                OnAudioPeakEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bk -= value;
+                OnAudioPeakEvent -= value;
             }
         }
 
@@ -384,12 +384,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bl += value;
+                OnAudioDeviceSelectedEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bl -= value;
+                OnAudioDeviceSelectedEvent -= value;
             }
         }
 
@@ -398,12 +398,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bm += value;
+                OnAVIDurationUpdatedEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bm -= value;
+                OnAVIDurationUpdatedEvent -= value;
             }
         }
 
@@ -412,12 +412,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bn += value;
+                OnConstrainedResizeEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bn -= value;
+                OnConstrainedResizeEvent -= value;
             }
         }
 
@@ -426,12 +426,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bo += value;
+                OnCanResizeEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bo -= value;
+                OnCanResizeEvent -= value;
             }
         }
 
@@ -444,12 +444,12 @@ namespace Axvidgrab_NET
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                bp += value;
+                OnResizeEvent += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                bp -= value;
+                OnResizeEvent -= value;
             }
         }
 

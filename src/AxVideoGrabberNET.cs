@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 namespace Axvidgrab_NET
 {
-	[System.ComponentModel.DesignTimeVisibleAttribute(true)]
-	[System.Windows.Forms.AxHost.ClsidAttribute("{581ffdd9-7444-4bb8-8510-c3216d585703}")]
 	public partial class AxVideoGrabberNET
 		: System.Windows.Forms.AxHost
 	{
