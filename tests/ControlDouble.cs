@@ -21,10 +21,10 @@ namespace AxVideoGrabberNET.Tests
 
         public static ControlDouble AttachTo(Axvidgrab_NET.AxVideoGrabberNET control)
         {
-            var double_ = new ControlDouble();
-            typeof(AxHost).GetField("instance", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(control, double_.GetTransparentProxy());
+            var recorder = new ControlDouble();
+            typeof(AxHost).GetField("instance", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(control, recorder.GetTransparentProxy());
             typeof(Axvidgrab_NET.AxVideoGrabberNET).GetMethod("AttachInterfaces", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, null);
-            return double_;
+            return recorder;
         }
 
         /// <summary>What the control answers for a member's return value (position -1) or its out or ref argument.</summary>
