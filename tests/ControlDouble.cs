@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using System.Windows.Forms;
-using Axvidgrab_NET;
 using vidgrab_NET;
 
 namespace AxVideoGrabberNET.Tests

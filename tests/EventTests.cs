@@ -41,11 +41,6 @@ namespace AxVideoGrabberNET.Tests
             return Delegate.CreateDelegate(EventFor(callback).EventHandlerType, this, GetType().GetMethod("Record"));
         }
 
-        private static object[] ArgumentsFor(MethodInfo callback)
-        {
-            return callback.GetParameters().Select((p, i) => Samples.Of(p.ParameterType, 21 + i)).ToArray();
-        }
-
         [Fact]
         public void EachCallbackRaisesItsEventOnceWithTheControlItsValuesAndTakesBackTheAnswers()
         {
@@ -54,7 +49,7 @@ namespace AxVideoGrabberNET.Tests
             foreach (var callback in typeof(IVideoGrabberNETEvents).GetMethods())
             {
                 EventFor(callback).AddEventHandler(control, HandlerFor(callback));
-                var args = ArgumentsFor(callback);
+                var args = Samples.ArgumentsFor(callback);
                 var sent = (object[])args.Clone();
                 senders.Clear();
                 received.Clear();
@@ -85,7 +80,7 @@ namespace AxVideoGrabberNET.Tests
                 var handler = HandlerFor(callback);
                 EventFor(callback).AddEventHandler(control, handler);
                 EventFor(callback).RemoveEventHandler(control, handler);
-                var args = ArgumentsFor(callback);
+                var args = Samples.ArgumentsFor(callback);
                 var sent = (object[])args.Clone();
                 callback.Invoke(sink, args);
                 Assert.Equal(sent, args);
