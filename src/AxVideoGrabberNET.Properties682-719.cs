@@ -842,7 +842,7 @@ namespace Axvidgrab_NET
                 // The component stores colors as an OLE color, a uint laid out as 0x00BBGGRR, so
                 // it is converted here rather than returned as is. For example, a stored value of
                 // 0x000000FF comes back as pure red (255, 0, 0), not blue.
-                return ((System.Drawing.Color)(GetColorFromOleColor(this.ocx.BackgroundColor)));
+                return GetColorFromOleColor(this.ocx.BackgroundColor);
             }
             set
             {
@@ -852,9 +852,9 @@ namespace Axvidgrab_NET
                 }
                 // The value is converted back to the OLE layout before it is stored. For example,
                 // Color.Red becomes 0x000000FF. ComAliasName("System.UInt32") on this property
-                // matches this uint cast, so the type here and the component's own type must stay
-                // in step.
-                this.ocx.BackgroundColor = ((uint)(GetOleColorFromColor(value)));
+                // matches the uint that GetOleColorFromColor returns, so the type here and the
+                // component's own type must stay in step.
+                this.ocx.BackgroundColor = GetOleColorFromColor(value);
             }
         }
 
